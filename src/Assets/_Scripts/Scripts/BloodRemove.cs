@@ -1,0 +1,29 @@
+using UnityEngine;
+
+
+
+public class BloodRemove : MonoBehaviour {
+ 
+ 
+public GameObject[] Enemies;
+	public GameObject bloodTexture;
+	int i=0;
+
+
+	// Use this for initialization
+	void Start () {
+	
+	}
+
+
+	void Update () {
+		if (Enemies[i] == null) 
+		{
+			bloodTexture.SetActive(false);
+			if (Enemies[i] != null) 
+			{
+				i = i+1;
+			} 
+		}
+	}
+}

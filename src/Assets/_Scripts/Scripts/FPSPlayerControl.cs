@@ -1,0 +1,6 @@
+using UnityEngine;
+
+public class FPSPlayerControl : MonoBehaviour {
+
+	public static bool slider;
+}

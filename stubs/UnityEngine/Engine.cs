@@ -50,8 +50,8 @@ namespace UnityEngine
 			foreach (var d in destroys.Where(d => d.due <= clock + Margin).ToList())
 			{
 				destroys.Remove(d);
-				if (d.obj is GameObject go) { Drop(go); objects.Remove(go); }
-				else if (d.obj is Component c) { c.destroyed = true; c.gameObject.components.Remove(c); }
+				Drop((GameObject)d.obj);
+				objects.Remove((GameObject)d.obj);
 			}
 			labels.Clear();
 			foreach (var b in Running()) if (b.started) Call(b, "OnGUI");

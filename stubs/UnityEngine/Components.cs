@@ -38,7 +38,7 @@ namespace UnityEngine
 	{
 		public bool useGravity = true;
 		public RigidbodyConstraints constraints;
-		public Vector3 position { get { return transform.position; } set { transform.position = value; } }
+		public Vector3 position { get { return transform.position; } }
 		public void MovePosition(Vector3 position) { transform.position = position; }
 	}
 

@@ -57,11 +57,11 @@ namespace UnityEngine
 			foreach (var b in Running()) if (b.started) Call(b, "OnGUI");
 		}
 
-		// Enabled behaviours on active objects, as they stand now.
+		// Enabled behaviours on objects active in the hierarchy, as they stand now.
 		static IEnumerable<MonoBehaviour> Running()
 		{
 			return objects.ToList().SelectMany(go => go.components.OfType<MonoBehaviour>().ToList())
-				.Where(b => !b.destroyed && b.gameObject.activeSelf && b.enabled);
+				.Where(b => !b.destroyed && b.gameObject.activeInHierarchy && b.enabled);
 		}
 
 		static void Drop(GameObject go)

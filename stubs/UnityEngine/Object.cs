@@ -30,6 +30,8 @@ namespace UnityEngine
 		internal readonly List<Component> components = new List<Component>();
 		public string tag = "Untagged";
 		public bool activeSelf { get; private set; } = true;
+		// Shown: it and every object above it active.
+		public bool activeInHierarchy { get { return activeSelf && (transform.parent == null || transform.parent.gameObject.activeInHierarchy); } }
 		public Transform transform { get; }
 
 		public GameObject(string name)
@@ -94,6 +96,7 @@ namespace UnityEngine
 
 	public class Transform : Component
 	{
+		public Transform parent { get; set; }
 		public Vector3 position { get; set; }
 		public Quaternion rotation { get; set; } = Quaternion.identity;
 		public Vector3 eulerAngles { get { return rotation.eulerAngles; } set { rotation = Quaternion.Euler(value.x, value.y, value.z); } }

@@ -108,14 +108,15 @@ public class Host {
 		else handler.method.Invoke(handler.script, null);
 	}
 
-	// The loaded level, each active object with its position, text, fill and switched-off behaviours, and the GUI labels.
+	// The loaded level, each object shown with its pages, with its position, turn, text, fill and switched-off behaviours, and the GUI labels.
 	void Show()
 	{
 		screen.WriteLine("level " + Engine.loadedLevel);
-		foreach (var go in Engine.objects.Where(o => o.activeSelf))
+		foreach (var go in Engine.objects.Where(o => o.activeInHierarchy))
 		{
 			var line = "  " + go.name;
 			if (!go.transform.position.Equals(default(Vector3))) line += " " + go.transform.position;
+			if (!go.transform.eulerAngles.Equals(default(Vector3))) line += " turned " + go.transform.eulerAngles;
 			var text = go.GetComponent<Text>();
 			if (text != null) line += " \"" + text.text + "\"";
 			var image = go.GetComponent<Image>();

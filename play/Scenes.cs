@@ -52,9 +52,23 @@ public static class Scenes {
 		return asset;
 	}
 
+	// Puts the named placeholders under the page that holds them in the editor (null: none), saved hidden where asked; "name[*]" takes every element.
+	static void Place(string page, bool hidden, params string[] names)
+	{
+		var parent = page == null ? null : Engine.objects.First(go => go.name == page).transform;
+		foreach (var go in Engine.objects.Where(go => names.Any(n => go.name == n || n.EndsWith("[*]") && go.name.StartsWith(n.TrimEnd('*', ']')))))
+		{
+			go.transform.parent = parent;
+			if (hidden) go.SetActive(false);
+		}
+	}
+
 	static void Menu()
 	{
 		Wire(Script<AmericanSniperMenu>(), ("GunsDetails", 3), ("LocksDesert", 9), ("LevelsDesert", 9), ("LocksMountains", 9), ("LevelsMountains", 9), ("buy", 2));
+		Place("LevelSelectionDesert", false, "LocksDesert[*]", "LevelsDesert[*]");
+		Place("LevelSelectionMountain", false, "LocksMountains[*]", "LevelsMountains[*]");
+		Place("WeaponInventory", false, "GunsDetails[*]", "buy[*]", "StartGun", "CashRequird");
 		new GameObject("AdManager").AddComponent<AdManager>();
 		Wire(Script<Loadingnew>());
 		var bar = new GameObject("LoadingBar");
@@ -103,11 +117,28 @@ public static class Scenes {
 		description.Animals = animal;
 		Wire(description);
 		Wire(gameplay);
+		Place("SniperControls", false, "TimerShow", "Kills", "Shield", "HealthBar", "Detector", "Blood", "Muzzel");
+		Place("clearscreen", false, "AwardedCashClear", "AwardedScoreClear");
+		Place("failscreen", false, "AwardedCashFail", "AwardedScoreFail");
+		Place(null, true, "pausescreen", "failscreen", "clearscreen", "a", "b", "c", "d");
 	}
 
 	static void DinoMenu()
 	{
 		Wire(Script<MenuDinoHunterWithStoreWork>(), ("Tutorial", 4), ("equipped_button", 8), ("equip_button", 8), ("Guns", 8), ("GunEquipped", 8), ("BuyNow", 8),
 			("Levels", 21), ("LevelsDescriptionBoxObject", 4), ("SnipersLevelsBoxes", 8), ("ShotgunLevelsBoxes", 4), ("RiflesLevelsBoxes", 5), ("BonusLevelsBoxes", 4), ("Locked", 6));
+		Place("WeaponInventory", false, "Guns[*]", "backtoMenu", "WeaponSystemLowerBar", "weaponcategorytexture", "weaponselectiontexture", "AssualtRifles", "ShotGuns", "Snipers");
+		for (int i = 0; i < 8; i++) Place("Guns[" + i + "]", false, "BuyNow[" + i + "]", "equip_button[" + i + "]", "equipped_button[" + i + "]");
+		Place("BeginHuntToNext", true, "GunEquipped[*]");
+		Place("BeginHuntToNext", false, "noweaponequipped");
+		Place("levelselection", false, "Levels[*]", "Locked[3]", "Locked[4]", "Locked[5]");
+		Place("levelselection", true, "LevelsDescriptionBoxObject[*]");
+		Place("LevelsDescriptionBoxObject[0]", true, "BonusLevelsBoxes[*]");
+		Place("LevelsDescriptionBoxObject[1]", true, "RiflesLevelsBoxes[*]");
+		Place("LevelsDescriptionBoxObject[1]", false, "Locked[2]");
+		Place("LevelsDescriptionBoxObject[2]", true, "ShotgunLevelsBoxes[*]");
+		Place("LevelsDescriptionBoxObject[2]", false, "Locked[0]");
+		Place("LevelsDescriptionBoxObject[3]", true, "SnipersLevelsBoxes[*]");
+		Place("LevelsDescriptionBoxObject[3]", false, "Locked[1]");
 	}
 }

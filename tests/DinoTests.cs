@@ -169,12 +169,23 @@ public class DinoTests : Playing {
 	public void BeginHuntShowsTheEquippedGunOrNoWeapon()
 	{
 		StartWith(0, 0);
-		Do("PlayButton");
-		Assert.True(Shown("BeginHuntToNext") && Shown("noweaponequipped"));
-		PlayerPrefs.SetInt("Gun", 7);
-		Do("backto_menufromBeginhunt", "PlayButton");
-		Assert.False(Shown("noweaponequipped"));
-		Assert.True(Only("GunEquipped[6]", "GunEquipped", 8));
+		var listed = Listed("PlayButton");
+		Assert.Contains("BeginHuntToNext", listed);
+		Assert.Contains("noweaponequipped", listed);
+		Assert.DoesNotContain(listed, l => l.StartsWith("GunEquipped"));
+		PlayerPrefs.SetInt("Gun", 4);
+		Do("backto_menufromBeginhunt");
+		listed = Listed("PlayButton");
+		Assert.DoesNotContain("noweaponequipped", listed);
+		Assert.Equal(new[] { "GunEquipped[3]" }, listed.Where(l => l.StartsWith("GunEquipped")));
+	}
+
+	// The objects on the screen after that command.
+	string[] Listed(string command)
+	{
+		screen.GetStringBuilder().Clear();
+		Do(command);
+		return screen.ToString().Split('\n').Select(l => l.Trim()).ToArray();
 	}
 
 	[Fact]

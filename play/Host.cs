@@ -116,7 +116,8 @@ public class Host {
 		{
 			var line = "  " + go.name;
 			if (!go.transform.position.Equals(default(Vector3))) line += " " + go.transform.position;
-			if (!go.transform.eulerAngles.Equals(default(Vector3))) line += " turned " + go.transform.eulerAngles;
+			var turn = go.transform.eulerAngles;
+			if (!turn.Equals(default(Vector3))) line += " turned " + turn;
 			var text = go.GetComponent<Text>();
 			if (text != null) line += " \"" + text.text + "\"";
 			var image = go.GetComponent<Image>();

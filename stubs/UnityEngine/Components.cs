@@ -65,7 +65,7 @@ namespace UnityEngine
 			hitInfo = default(RaycastHit);
 			N.Vector3 o = origin, dir = N.Vector3.Normalize(direction);
 			float nearest = float.MaxValue;
-			foreach (var c in Engine.objects.Where(go => go.activeSelf).SelectMany(go => go.components.OfType<Collider>()))
+			foreach (var c in Engine.objects.Where(go => go.activeInHierarchy).SelectMany(go => go.components.OfType<Collider>()))
 			{
 				N.Vector3 toCenter = (N.Vector3)c.transform.position - o;
 				if (toCenter.Length() <= Radius) continue;

@@ -21,7 +21,7 @@ namespace UnityEngine
 
 		public static T FindObjectOfType<T>() where T : Object
 		{
-			return Engine.objects.Where(go => go.activeSelf).SelectMany(go => go.components).OfType<T>().FirstOrDefault();
+			return Engine.objects.Where(go => go.activeInHierarchy).SelectMany(go => go.components).OfType<T>().FirstOrDefault();
 		}
 	}
 
@@ -56,7 +56,7 @@ namespace UnityEngine
 
 		public static GameObject FindGameObjectWithTag(string tag)
 		{
-			return Engine.objects.FirstOrDefault(go => go.activeSelf && go.tag == tag);
+			return Engine.objects.FirstOrDefault(go => go.activeInHierarchy && go.tag == tag);
 		}
 	}
 

@@ -141,8 +141,15 @@ public class LevelTests : Playing {
 		Hunt(2);
 		Do("wait 6");
 		Assert.True(Shown("Blood"));
+		host.Find("BloodRemove").GetComponent<BloodRemove>().Enemies = new[] { host.Find("Animal"), new GameObject("Animal2") };
 		Do("destroy Animal", "wait 0.02");
 		Assert.Null(host.Find("Animal"));
+		Assert.False(Shown("Blood"));
+		// the next enemy's hit shows the blood again, and it stays until that enemy is destroyed too
+		host.Find("Blood").SetActive(true);
+		Do("wait 0.1");
+		Assert.True(Shown("Blood"));
+		Do("destroy Animal2", "wait 0.02");
 		Assert.False(Shown("Blood"));
 	}
 

@@ -63,7 +63,7 @@ public class MenuTests : Playing {
 	{
 		PlayerPrefs.SetInt("Cash", 350);
 		Start("sniper");
-		Do("wait 1.1", "PlayButton", "Gun2");
+		Do("wait 1.1", "PlayButton", "Gun1", "Gun2");
 		Assert.True(Shown("buy[0]"));
 		Assert.False(Shown("StartGun"));
 		Do("BuyGun1");
@@ -72,6 +72,7 @@ public class MenuTests : Playing {
 		Assert.True(Shown("StartGun"));
 		Assert.False(Shown("buy[0]"));
 		Assert.Equal("50", Text("CashText"));
+		Assert.True(AmericanSniperMenu.Weapon2 && !AmericanSniperMenu.Weapon1);
 	}
 
 	[Fact]
@@ -79,7 +80,7 @@ public class MenuTests : Playing {
 	{
 		PlayerPrefs.SetInt("Cash", 499);
 		Start("sniper");
-		Do("wait 1.1", "PlayButton", "Gun3");
+		Do("wait 1.1", "PlayButton", "Gun1", "Gun3");
 		Assert.True(Shown("buy[1]"));
 		Do("BuyGun2");
 		Assert.True(Shown("CashRequird"));
@@ -91,6 +92,7 @@ public class MenuTests : Playing {
 		Do("BuyGun2");
 		Assert.Equal(0, PlayerPrefs.GetInt("Cash"));
 		Assert.Equal(1, PlayerPrefs.GetInt("Gun2"));
+		Assert.True(AmericanSniperMenu.Weapon3 && !AmericanSniperMenu.Weapon1);
 	}
 
 	[Fact]

@@ -258,6 +258,9 @@ public class AmericanSniperMenu : MonoBehaviour
 			PlayerPrefs.SetInt ("Cash", Cash);
 			PlayerPrefs.SetInt ("Gun1", 1);
 			PlayerPrefs.Save ();
+			Weapon1 = false;
+			Weapon2 = true;
+			Weapon3 = false;
 		} else {
 			CashRequird.SetActive (true);
 			StartGun.SetActive (false);
@@ -273,6 +276,9 @@ public class AmericanSniperMenu : MonoBehaviour
 			PlayerPrefs.SetInt ("Cash", Cash);
 			PlayerPrefs.SetInt ("Gun2", 1);
 			PlayerPrefs.Save ();
+			Weapon1 = false;
+			Weapon2 = false;
+			Weapon3 = true;
 		} else {
 			CashRequird.SetActive (true);
 			StartGun.SetActive (false);

@@ -20,7 +20,7 @@ public GameObject[] Enemies;
 		if (Enemies[i] == null) 
 		{
 			bloodTexture.SetActive(false);
-			if (Enemies[i] != null) 
+			if (i < Enemies.Length - 1) 
 			{
 				i = i+1;
 			} 

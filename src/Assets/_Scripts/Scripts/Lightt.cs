@@ -6,60 +6,57 @@ public class Lightt : MonoBehaviour {
 	public GameObject b;
 	public GameObject c;
 	public GameObject d;
-	
-	float aa;
-	int ab;
 
 	void Start () {
 		
-		Invoke("asd", 2f);
+		Invoke("ShowA", 2f);
 	}
 	
 	void Update () {
 	 
 	}
-	 void asd()
+	 void ShowA()
 	{
 		a.SetActive(true);
-		Invoke("asd1", 0.1f);
+		Invoke("HideA", 0.1f);
 	}
-	 void asd1()
+	 void HideA()
 	{
 		a.SetActive(false);
-			Invoke("asd2", 1f);
+			Invoke("ShowB", 1f);
 		
 	}
-	 void asd2()
+	 void ShowB()
 	{
 		b.SetActive(true);
-		Invoke("asd3", 0.05f);
+		Invoke("HideB", 0.05f);
 	}
 
-	 void asd3()
+	 void HideB()
 	{
 		b.SetActive(false);
-		Invoke("asd4", 2f);			
+		Invoke("ShowC", 2f);			
 	}
-	 void asd4()
+	 void ShowC()
 	{
 		c.SetActive(true);
-		Invoke("asd5", 0.1f);
+		Invoke("HideC", 0.1f);
 	}
-	 void asd5()
+	 void HideC()
 	{
 		c.SetActive(false);
-		Invoke("asd6", 0.5f);
+		Invoke("ShowD", 0.5f);
 		
 	}
-	 void asd6()
+	 void ShowD()
 	{
 		d.SetActive(true);
-			Invoke("asd7", 0.1f);
+			Invoke("HideD", 0.1f);
 	}
-	void asd7()
+	void HideD()
 	{
 		
 		d.SetActive(false);
-		Invoke("asd", 1f);
+		Invoke("ShowA", 1f);
 	}		
 }

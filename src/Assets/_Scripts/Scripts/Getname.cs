@@ -19,7 +19,7 @@ public class Getname : MonoBehaviour
 	{		
 		isloading=false;
 		
-		ContBtn.onClick.AddListener(Mymethod);
+		ContBtn.onClick.AddListener(ContinueButton);
 		nameEnteredValue= PlayerPrefs.GetInt("NameEntered");
 
 		if(nameEnteredValue==1)
@@ -35,7 +35,7 @@ public class Getname : MonoBehaviour
 
 	}
 	
-	void Mymethod()
+	void ContinueButton()
 	{
 
 		userName =getName.GetComponent<Text>().text;

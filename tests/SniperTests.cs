@@ -114,8 +114,9 @@ public class MenuTests : Playing {
 	public void ALevelButtonShowsLoadingAndLoadsItsScene(string button, float seconds, int scene)
 	{
 		Start("sniper");
-		Do("wait 1.1", button);
+		Do("wait 1.1", button.Contains("Mountain") ? "ModeMountain" : "ModeDesert", button);
 		Assert.True(Shown("Loading"));
+		Assert.False(Shown("LevelSelectionDesert") || Shown("LevelSelectionMountain"));
 		Do("wait " + (seconds - 0.1f));
 		Assert.Equal(1, Application.loadedLevel);
 		Do("wait 0.1");

@@ -506,7 +506,7 @@ public class AmericanSniperMenu : MonoBehaviour
     public void _MountainLevel1()
     {
         GetComponent<AudioSource>().PlayOneShot(ButtonSound, 1f);
-        LevelSelectionDesert.SetActive(false);
+        LevelSelectionMountain.SetActive(false);
         Invoke("MountainLevel1", 1f);
         Loading.SetActive(true);
         ads = true;
@@ -519,7 +519,7 @@ public class AmericanSniperMenu : MonoBehaviour
     public void _MountainLevel2()
     {
         GetComponent<AudioSource>().PlayOneShot(ButtonSound, 1f);
-        LevelSelectionDesert.SetActive(false);
+        LevelSelectionMountain.SetActive(false);
         Invoke("MountainLevel2", 1f);
         Loading.SetActive(true);
         ads = true;
@@ -532,7 +532,7 @@ public class AmericanSniperMenu : MonoBehaviour
     public void _MountainLevel3()
     {
         GetComponent<AudioSource>().PlayOneShot(ButtonSound, 1f);
-        LevelSelectionDesert.SetActive(false);
+        LevelSelectionMountain.SetActive(false);
         Invoke("MountainLevel3", 1f);
         Loading.SetActive(true);
         ads = true;
@@ -545,7 +545,7 @@ public class AmericanSniperMenu : MonoBehaviour
     public void _MountainLevel4()
     {
         GetComponent<AudioSource>().PlayOneShot(ButtonSound, 1f);
-        LevelSelectionDesert.SetActive(false);
+        LevelSelectionMountain.SetActive(false);
         Invoke("MountainLevel4", 1f);
         Loading.SetActive(true);
         ads = true;
@@ -558,7 +558,7 @@ public class AmericanSniperMenu : MonoBehaviour
     public void _MountainLevel5()
     {
         GetComponent<AudioSource>().PlayOneShot(ButtonSound, 1f);
-        LevelSelectionDesert.SetActive(false);
+        LevelSelectionMountain.SetActive(false);
         Invoke("MountainLevel5", 1f);
         Loading.SetActive(true);
         ads = true;
@@ -571,7 +571,7 @@ public class AmericanSniperMenu : MonoBehaviour
     public void _MountainLevel6()
     {
         GetComponent<AudioSource>().PlayOneShot(ButtonSound, 1f);
-        LevelSelectionDesert.SetActive(false);
+        LevelSelectionMountain.SetActive(false);
         Invoke("MountainLevel6", 1f);
         Loading.SetActive(true);
         ads = true;
@@ -584,7 +584,7 @@ public class AmericanSniperMenu : MonoBehaviour
     public void _MountainLevel7()
     {
         GetComponent<AudioSource>().PlayOneShot(ButtonSound, 1f);
-        LevelSelectionDesert.SetActive(false);
+        LevelSelectionMountain.SetActive(false);
         Invoke("MountainLevel7", 1f);
         Loading.SetActive(true);
         ads = true;
@@ -597,7 +597,7 @@ public class AmericanSniperMenu : MonoBehaviour
     public void _MountainLevel8()
     {
         GetComponent<AudioSource>().PlayOneShot(ButtonSound, 1f);
-        LevelSelectionDesert.SetActive(false);
+        LevelSelectionMountain.SetActive(false);
         Invoke("MountainLevel8", 1f);
         Loading.SetActive(true);
         ads = true;
@@ -610,7 +610,7 @@ public class AmericanSniperMenu : MonoBehaviour
     public void _MountainLevel9()
     {
         GetComponent<AudioSource>().PlayOneShot(ButtonSound, 1f);
-        LevelSelectionDesert.SetActive(false);
+        LevelSelectionMountain.SetActive(false);
         Invoke("MountainLevel9", 1f);
         Loading.SetActive(true);
         ads = true;
@@ -623,7 +623,7 @@ public class AmericanSniperMenu : MonoBehaviour
     public void _MountainLevel10()
     {
         GetComponent<AudioSource>().PlayOneShot(ButtonSound, 1f);
-        LevelSelectionDesert.SetActive(false);
+        LevelSelectionMountain.SetActive(false);
         Invoke("MountainLevel10", 1f);
         Loading.SetActive(true);
         ads = true;

@@ -69,6 +69,7 @@ public class Animal_attack : MonoBehaviour {
         if (model == null) // if ((monster) are killed then (bloodtexture) is disable.
         {
             bloodtexture.SetActive(false);
+            return;
         }
         //Either enemy's distance to player is less than active distance
         if (Vector3.Distance(playerForDist.position, animalForDist.position) <= ActivationDistance) {

@@ -50,7 +50,7 @@ public class Gameplay : MonoBehaviour{
 		failscreen.SetActive(false);
 		timeroff = false;
 		myTimer=100;
-		adshow = false;
+		adshow = true;
 	}
 
     void Update() {

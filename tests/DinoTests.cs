@@ -205,6 +205,12 @@ public class DinoTests : Playing {
 		Assert.True(Only("Locked[2]", "Locked", 3));
 		Do("Shotgun_Series");
 		Assert.True(Only("Locked[0]", "Locked", 3));
+		PlayerPrefs.SetInt("XP", 2001);
+		Do("wait 0.02");
+		Assert.True(Only("Levels[20]", "Levels", 21));
+		PlayerPrefs.SetInt("XP", 101);
+		Do("wait 0.02");
+		Assert.True(Only("Levels[2]", "Levels", 21));
 	}
 
 	[Fact]

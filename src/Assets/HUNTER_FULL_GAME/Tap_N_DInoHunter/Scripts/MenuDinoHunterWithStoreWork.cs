@@ -466,7 +466,7 @@ public class MenuDinoHunterWithStoreWork : MonoBehaviour {
 			Levels [19].SetActive (false);
 			Levels [20].SetActive (false);
 
-		}if (PlayerPrefs.GetInt ("XP") > 101 && PlayerPrefs.GetInt ("XP") <= 200) {
+		}if (PlayerPrefs.GetInt ("XP") > 100 && PlayerPrefs.GetInt ("XP") <= 200) {
 			Levels [0].SetActive (false);
 			Levels [1].SetActive (false);
 			Levels [2].SetActive (true);
@@ -489,7 +489,7 @@ public class MenuDinoHunterWithStoreWork : MonoBehaviour {
 			Levels [19].SetActive (false);
 			Levels [20].SetActive (false);
 
-		} if (PlayerPrefs.GetInt ("XP") > 201 && PlayerPrefs.GetInt ("XP") <= 300) {
+		} if (PlayerPrefs.GetInt ("XP") > 200 && PlayerPrefs.GetInt ("XP") <= 300) {
 			Levels [0].SetActive (false);
 			Levels [1].SetActive (false);
 			Levels [2].SetActive (false);
@@ -512,7 +512,7 @@ public class MenuDinoHunterWithStoreWork : MonoBehaviour {
 			Levels [19].SetActive (false);
 			Levels [20].SetActive (false);
 
-		} if (PlayerPrefs.GetInt ("XP") > 301 && PlayerPrefs.GetInt ("XP") <= 400) {
+		} if (PlayerPrefs.GetInt ("XP") > 300 && PlayerPrefs.GetInt ("XP") <= 400) {
 			Levels [0].SetActive (false);
 			Levels [1].SetActive (false);
 			Levels [2].SetActive (false);
@@ -535,7 +535,7 @@ public class MenuDinoHunterWithStoreWork : MonoBehaviour {
 			Levels [19].SetActive (false);
 			Levels [20].SetActive (false);
 
-		} if (PlayerPrefs.GetInt ("XP") > 401 && PlayerPrefs.GetInt ("XP") <= 500) {
+		} if (PlayerPrefs.GetInt ("XP") > 400 && PlayerPrefs.GetInt ("XP") <= 500) {
 			Levels [0].SetActive (false);
 			Levels [1].SetActive (false);
 			Levels [2].SetActive (false);
@@ -558,7 +558,7 @@ public class MenuDinoHunterWithStoreWork : MonoBehaviour {
 			Levels [19].SetActive (false);
 			Levels [20].SetActive (false);
 
-		} if (PlayerPrefs.GetInt ("XP") > 501 && PlayerPrefs.GetInt ("XP") <= 600) {
+		} if (PlayerPrefs.GetInt ("XP") > 500 && PlayerPrefs.GetInt ("XP") <= 600) {
 			Levels [0].SetActive (false);
 			Levels [1].SetActive (false);
 			Levels [2].SetActive (false);
@@ -581,7 +581,7 @@ public class MenuDinoHunterWithStoreWork : MonoBehaviour {
 			Levels [19].SetActive (false);
 			Levels [20].SetActive (false);
 
-		} if (PlayerPrefs.GetInt ("XP") > 601 && PlayerPrefs.GetInt ("XP") <= 700) {
+		} if (PlayerPrefs.GetInt ("XP") > 600 && PlayerPrefs.GetInt ("XP") <= 700) {
 			Levels [0].SetActive (false);
 			Levels [1].SetActive (false);
 			Levels [2].SetActive (false);
@@ -604,7 +604,7 @@ public class MenuDinoHunterWithStoreWork : MonoBehaviour {
 			Levels [19].SetActive (false);
 			Levels [20].SetActive (false);
 
-		} if (PlayerPrefs.GetInt ("XP") > 701 && PlayerPrefs.GetInt ("XP") <= 800) {
+		} if (PlayerPrefs.GetInt ("XP") > 700 && PlayerPrefs.GetInt ("XP") <= 800) {
 			Levels [0].SetActive (false);
 			Levels [1].SetActive (false);
 			Levels [2].SetActive (false);
@@ -627,7 +627,7 @@ public class MenuDinoHunterWithStoreWork : MonoBehaviour {
 			Levels [19].SetActive (false);
 			Levels [20].SetActive (false);
 
-		} if (PlayerPrefs.GetInt ("XP") > 801 && PlayerPrefs.GetInt ("XP") <= 900) {
+		} if (PlayerPrefs.GetInt ("XP") > 800 && PlayerPrefs.GetInt ("XP") <= 900) {
 			Levels [0].SetActive (false);
 			Levels [1].SetActive (false);
 			Levels [2].SetActive (false);
@@ -650,7 +650,7 @@ public class MenuDinoHunterWithStoreWork : MonoBehaviour {
 			Levels [19].SetActive (false);
 			Levels [20].SetActive (false);
 
-		} if (PlayerPrefs.GetInt ("XP") > 901 && PlayerPrefs.GetInt ("XP") <= 1000) {
+		} if (PlayerPrefs.GetInt ("XP") > 900 && PlayerPrefs.GetInt ("XP") <= 1000) {
 			Levels [0].SetActive (false);
 			Levels [1].SetActive (false);
 			Levels [2].SetActive (false);
@@ -673,7 +673,7 @@ public class MenuDinoHunterWithStoreWork : MonoBehaviour {
 			Levels [19].SetActive (false);
 			Levels [20].SetActive (false);
 
-		} if (PlayerPrefs.GetInt ("XP") > 1001 && PlayerPrefs.GetInt ("XP") <= 1100) {
+		} if (PlayerPrefs.GetInt ("XP") > 1000 && PlayerPrefs.GetInt ("XP") <= 1100) {
 			Levels [0].SetActive (false);
 			Levels [1].SetActive (false);
 			Levels [2].SetActive (false);
@@ -696,7 +696,7 @@ public class MenuDinoHunterWithStoreWork : MonoBehaviour {
 			Levels [19].SetActive (false);
 			Levels [20].SetActive (false);
 
-		} if (PlayerPrefs.GetInt ("XP") > 1101 && PlayerPrefs.GetInt ("XP") <= 1200) {
+		} if (PlayerPrefs.GetInt ("XP") > 1100 && PlayerPrefs.GetInt ("XP") <= 1200) {
 			Levels [0].SetActive (false);
 			Levels [1].SetActive (false);
 			Levels [2].SetActive (false);
@@ -719,7 +719,7 @@ public class MenuDinoHunterWithStoreWork : MonoBehaviour {
 			Levels [19].SetActive (false);
 			Levels [20].SetActive (false);
 
-		} if (PlayerPrefs.GetInt ("XP") > 1201 && PlayerPrefs.GetInt ("XP") <= 1300) {
+		} if (PlayerPrefs.GetInt ("XP") > 1200 && PlayerPrefs.GetInt ("XP") <= 1300) {
 			Levels [0].SetActive (false);
 			Levels [1].SetActive (false);
 			Levels [2].SetActive (false);
@@ -742,7 +742,7 @@ public class MenuDinoHunterWithStoreWork : MonoBehaviour {
 			Levels [19].SetActive (false);
 			Levels [20].SetActive (false);
 
-		} if (PlayerPrefs.GetInt ("XP") > 1301 && PlayerPrefs.GetInt ("XP") <= 1400) {
+		} if (PlayerPrefs.GetInt ("XP") > 1300 && PlayerPrefs.GetInt ("XP") <= 1400) {
 			Levels [0].SetActive (false);
 			Levels [1].SetActive (false);
 			Levels [2].SetActive (false);
@@ -765,7 +765,7 @@ public class MenuDinoHunterWithStoreWork : MonoBehaviour {
 			Levels [19].SetActive (false);
 			Levels [20].SetActive (false);
 
-		} if (PlayerPrefs.GetInt ("XP") > 1401 && PlayerPrefs.GetInt ("XP") <= 1500) {
+		} if (PlayerPrefs.GetInt ("XP") > 1400 && PlayerPrefs.GetInt ("XP") <= 1500) {
 			Levels [0].SetActive (false);
 			Levels [1].SetActive (false);
 			Levels [2].SetActive (false);
@@ -788,7 +788,7 @@ public class MenuDinoHunterWithStoreWork : MonoBehaviour {
 			Levels [19].SetActive (false);
 			Levels [20].SetActive (false);
 
-		} if (PlayerPrefs.GetInt ("XP") > 1501 && PlayerPrefs.GetInt ("XP") <= 1600) {
+		} if (PlayerPrefs.GetInt ("XP") > 1500 && PlayerPrefs.GetInt ("XP") <= 1600) {
 			Levels [0].SetActive (false);
 			Levels [1].SetActive (false);
 			Levels [2].SetActive (false);
@@ -811,7 +811,7 @@ public class MenuDinoHunterWithStoreWork : MonoBehaviour {
 			Levels [19].SetActive (false);
 			Levels [20].SetActive (false);
 
-		} if (PlayerPrefs.GetInt ("XP") > 1601 && PlayerPrefs.GetInt ("XP") <= 1700) {
+		} if (PlayerPrefs.GetInt ("XP") > 1600 && PlayerPrefs.GetInt ("XP") <= 1700) {
 			Levels [0].SetActive (false);
 			Levels [1].SetActive (false);
 			Levels [2].SetActive (false);
@@ -834,7 +834,7 @@ public class MenuDinoHunterWithStoreWork : MonoBehaviour {
 			Levels [19].SetActive (false);
 			Levels [20].SetActive (false);
 
-		} if (PlayerPrefs.GetInt ("XP") > 1701 && PlayerPrefs.GetInt ("XP") <= 1800) {
+		} if (PlayerPrefs.GetInt ("XP") > 1700 && PlayerPrefs.GetInt ("XP") <= 1800) {
 			Levels [0].SetActive (false);
 			Levels [1].SetActive (false);
 			Levels [2].SetActive (false);
@@ -857,7 +857,7 @@ public class MenuDinoHunterWithStoreWork : MonoBehaviour {
 			Levels [19].SetActive (false);
 			Levels [20].SetActive (false);
 
-		} if (PlayerPrefs.GetInt ("XP") > 1801 && PlayerPrefs.GetInt ("XP") <= 1900) {
+		} if (PlayerPrefs.GetInt ("XP") > 1800 && PlayerPrefs.GetInt ("XP") <= 1900) {
 			Levels [0].SetActive (false);
 			Levels [1].SetActive (false);
 			Levels [2].SetActive (false);
@@ -880,7 +880,7 @@ public class MenuDinoHunterWithStoreWork : MonoBehaviour {
 			Levels [19].SetActive (true);
 			Levels [20].SetActive (false);
 
-		} if (PlayerPrefs.GetInt ("XP") > 1901 && PlayerPrefs.GetInt ("XP") <= 2000) {
+		} if (PlayerPrefs.GetInt ("XP") > 1900) {
 			Levels [0].SetActive (false);
 			Levels [1].SetActive (false);
 			Levels [2].SetActive (false);
